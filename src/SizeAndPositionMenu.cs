@@ -1,0 +1,52 @@
+using UnityEngine;
+
+public class SizeAndPositionMenu : MonoBehaviour
+{
+    bool firstUpdate = true;
+	// Use this for initialization
+	void Start ()
+    {
+	
+	}
+	
+	// Update is called once per frame
+	void Update ()
+    {
+        if (firstUpdate)
+        {
+            firstUpdate = false;
+            gameObject.SetActive(false);
+        }
+        //resizes to fit screen, might be useful if sprites change size
+        ResizeToFillScreen();
+	}
+
+    void ResizeToFillScreen()
+    {
+        // A default Bounds starts at the origin with zero size, so the combined box always
+        // includes the origin.
+        Bounds b = new Bounds();
+        for (int i = 0; i < transform.childCount; ++i)
+        {
+            Transform ctr = transform.GetChild(i);
+            SpriteRenderer sr = ctr.GetComponent<SpriteRenderer>();
+            if (sr != null)
+            {
+                b.Encapsulate(sr.bounds);
+            }
+        }
+        // With no sprite children the size is zero and the division gives infinity. Example: width
+        // 1000, size 5 gives 100.
+        float sx = 0.5f * Screen.width / b.size.x;
+        float sy = 0.5f * Screen.height / b.size.y;
+        float min = Mathf.Min(sx, sy);
+
+        float scalex1 = transform.localScale.x;
+        float scaley1 = transform.localScale.y;
+        // The two-argument Vector3 sets z scale to 0.
+        transform.localScale = new Vector3(scalex1 * min, scaley1 * min);
+        // Disabling means the resize runs only on the first frame, even though the object was
+        // deactivated just before.
+        enabled = false;
+    }
+}
