@@ -9,7 +9,7 @@ static class Example
         Screen.height = 600;
         GameObject menu = new(), sprite = new(), back = new();
         menu.AddComponent<SizeAndPositionMenu>();
-        sprite.AddComponent<SpriteRenderer>().bounds = new Bounds { max = new(4, 2) };
+        sprite.AddComponent<SpriteRenderer>().bounds = new Bounds { min = new(1, 1), max = new(5, 3) };
         menu.transform.children.Add(sprite.transform);
         menu.transform.children.Add(new GameObject().transform);
         back.AddComponent<SceneOnBack>().scene = "Title";

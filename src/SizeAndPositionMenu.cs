@@ -23,16 +23,16 @@ public class SizeAndPositionMenu : MonoBehaviour
 
     void ResizeToFillScreen()
     {
-        // A default Bounds starts at the origin with zero size, so the combined box always
-        // includes the origin.
         Bounds b = new Bounds();
+        bool found = false;
         for (int i = 0; i < transform.childCount; ++i)
         {
             Transform ctr = transform.GetChild(i);
             SpriteRenderer sr = ctr.GetComponent<SpriteRenderer>();
             if (sr != null)
             {
-                b.Encapsulate(sr.bounds);
+                if (found) b.Encapsulate(sr.bounds); else b = sr.bounds;
+                found = true;
             }
         }
         // With no sprite children the size is zero and the division gives infinity. Example: width
@@ -43,8 +43,7 @@ public class SizeAndPositionMenu : MonoBehaviour
 
         float scalex1 = transform.localScale.x;
         float scaley1 = transform.localScale.y;
-        // The two-argument Vector3 sets z scale to 0.
-        transform.localScale = new Vector3(scalex1 * min, scaley1 * min);
+        transform.localScale = new Vector3(scalex1 * min, scaley1 * min, transform.localScale.z);
         // Disabling means the resize runs only on the first frame, even though the object was
         // deactivated just before.
         enabled = false;

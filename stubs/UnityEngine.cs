@@ -23,7 +23,7 @@ public static class Application
     public static void LoadLevel(string name) => Console.WriteLine("Loaded level " + name);
 }
 
-public record struct Vector3(float x, float y);
+public record struct Vector3(float x, float y, float z = 0);
 
 public struct Bounds
 {
@@ -60,7 +60,7 @@ public class Component
 public class Transform : Component
 {
     public List<Transform> children = new();
-    public Vector3 localScale = new(1, 1);
+    public Vector3 localScale = new(1, 1, 1);
     public int childCount => children.Count;
     public Transform GetChild(int index) => children[index];
 }
