@@ -27,8 +27,8 @@ public class SizeAndPositionMenu : MonoBehaviour
         bool found = false;
         for (int i = 0; i < transform.childCount; ++i)
         {
-            Transform ctr = transform.GetChild(i);
-            SpriteRenderer sr = ctr.GetComponent<SpriteRenderer>();
+            Transform child = transform.GetChild(i);
+            SpriteRenderer sr = child.GetComponent<SpriteRenderer>();
             if (sr != null)
             {
                 if (found) b.Encapsulate(sr.bounds); else b = sr.bounds;
