@@ -41,9 +41,9 @@ public class SizeAndPositionMenu : MonoBehaviour
         float sy = 0.5f * Screen.height / b.size.y;
         float min = Mathf.Min(sx, sy);
 
-        float scalex1 = transform.localScale.x;
-        float scaley1 = transform.localScale.y;
-        transform.localScale = new Vector3(scalex1 * min, scaley1 * min, transform.localScale.z);
+        float scaleX = transform.localScale.x;
+        float scaleY = transform.localScale.y;
+        transform.localScale = new Vector3(scaleX * min, scaleY * min, transform.localScale.z);
         // Disabling means the resize runs only on the first frame, even though the object was
         // deactivated just before.
         enabled = false;
